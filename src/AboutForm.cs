@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+
+internal sealed partial class AboutForm : Form
+{
+    private System.ComponentModel.IContainer components;
+    private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
+    private System.Windows.Forms.PictureBox logoPictureBox;
+    private System.Windows.Forms.Label branding;
+    private System.Windows.Forms.Label versionLabel;
+    private System.Windows.Forms.Label copyrightLabel;
+    private System.Windows.Forms.Label companyNameLabel;
+    private System.Windows.Forms.TextBox textBoxDescription;
+    private System.Windows.Forms.Button okButton;
+
+    /// <summary>
+    /// Window text and labels are filled from assembly attributes after InitializeComponent has
+    /// created the controls. Doing this before that call would hit null controls.
+    /// </summary>
+    public AboutForm()
+    {
+        InitializeComponent();
+        // The format string comes from StringTable, and the assembly title is inserted into it.
+        this.Text = String.Format(StringTable.Decrypt(305171716), AssemblyTitle);
+        branding.Text = AssemblyProduct;
+        // The version is placed into a format string from StringTable in the same way.
+        versionLabel.Text = String.Format(StringTable.Decrypt(305171732), AssemblyVersion);
+        copyrightLabel.Text = AssemblyCopyright;
+
+        companyNameLabel.Text = AssemblyCompany;
+
+        textBoxDescription.Text = AssemblyDescription;
+    }
+
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+    protected override void Dispose(bool disposing)
+    {
+        // Managed components are released only when disposing is true. The base class still runs
+        // on both paths.
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+}
