@@ -17,6 +17,12 @@ public sealed partial class ProgressForm : Form
         InitializeComponent();
     }
 
+    // AppContext keeps this one window for the program's life, so Close only hides it.
+    private void closeButton_Click(object sender, System.EventArgs e)
+    {
+        Hide();
+    }
+
     protected override void Dispose(bool disposing)
     {
         // Components are released only on an explicit Dispose, never from the finalizer path.
