@@ -33,6 +33,52 @@ internal sealed partial class AboutForm : Form
         textBoxDescription.Text = AssemblyDescription;
     }
 
+    #region Assembly Attribute Accessors
+
+    /// <summary>
+    /// The executing assembly's attribute of type T, or null where the assembly has none.
+    /// </summary>
+    private static T AssemblyAttribute<T>() where T : Attribute
+    {
+        return (T)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(T));
+    }
+
+    public string AssemblyTitle
+    {
+        get
+        {
+            string title = AssemblyAttribute<AssemblyTitleAttribute>()?.Title;
+            return String.IsNullOrEmpty(title) ? System.IO.Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location) : title;
+        }
+    }
+
+    public string AssemblyVersion
+    {
+        get { return Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
+    }
+
+    public string AssemblyDescription
+    {
+        get { return AssemblyAttribute<AssemblyDescriptionAttribute>()?.Description ?? ""; }
+    }
+
+    public string AssemblyProduct
+    {
+        get { return AssemblyAttribute<AssemblyProductAttribute>()?.Product ?? ""; }
+    }
+
+    public string AssemblyCopyright
+    {
+        get { return AssemblyAttribute<AssemblyCopyrightAttribute>()?.Copyright ?? ""; }
+    }
+
+    public string AssemblyCompany
+    {
+        get { return AssemblyAttribute<AssemblyCompanyAttribute>()?.Company ?? ""; }
+    }
+
+    #endregion
+
     /// <summary>
     /// Clean up any resources being used.
     /// </summary>

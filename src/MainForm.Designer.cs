@@ -8,11 +8,37 @@ partial class MainForm
     /// </summary>
     private void InitializeComponent()
     {
+        this.MenuBar = new System.Windows.Forms.MenuStrip();
+        this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.HeaderLabel = new System.Windows.Forms.Label();
         this.OptionCombo = new System.Windows.Forms.ComboBox();
         this.StatusLabel = new System.Windows.Forms.Label();
         this.ProgressLabel = new System.Windows.Forms.Label();
+        this.MenuBar.SuspendLayout();
         this.SuspendLayout();
+        // 
+        // MenuBar
+        // 
+        this.MenuBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+        this.helpMenuItem});
+        this.MenuBar.Location = new System.Drawing.Point(0, 0);
+        this.MenuBar.Name = "MenuBar";
+        this.MenuBar.Size = new System.Drawing.Size(384, 24);
+        this.MenuBar.TabIndex = 4;
+        // 
+        // helpMenuItem
+        // 
+        this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+        this.aboutMenuItem});
+        this.helpMenuItem.Name = "helpMenuItem";
+        this.helpMenuItem.Text = "&Help";
+        // 
+        // aboutMenuItem
+        // 
+        this.aboutMenuItem.Name = "aboutMenuItem";
+        this.aboutMenuItem.Text = "&About...";
+        this.aboutMenuItem.Click += new System.EventHandler(this.aboutMenuItem_Click);
         // 
         // HeaderLabel
         // 
@@ -50,8 +76,13 @@ partial class MainForm
         this.Controls.Add(this.OptionCombo);
         this.Controls.Add(this.StatusLabel);
         this.Controls.Add(this.ProgressLabel);
+        this.Controls.Add(this.MenuBar);
+        this.MainMenuStrip = this.MenuBar;
         this.Name = "MainForm";
+        this.MenuBar.ResumeLayout(false);
+        this.MenuBar.PerformLayout();
         this.ResumeLayout(false);
+        this.PerformLayout();
     }
 
     #endregion

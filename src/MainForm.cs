@@ -63,6 +63,14 @@ public sealed partial class MainForm : Form
         InitializeComponent();
     }
 
+    private void aboutMenuItem_Click(object sender, System.EventArgs e)
+    {
+        using (AboutForm about = new AboutForm())
+        {
+            about.ShowDialog(this);
+        }
+    }
+
     protected override void Dispose(bool disposing)
     {
         // The components container is null when the designer added no components, which is why it

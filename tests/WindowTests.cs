@@ -43,4 +43,39 @@ public class WindowTests
         Assert.False(window.Visible);
         Assert.False(window.IsDisposed);
     }
+
+    [Fact]
+    public void AboutMenuOpensTheAboutBoxFilledFromTheAssemblyAndOkClosesIt()
+    {
+        Assembly assembly = typeof(AboutForm).Assembly;
+        string[] shown = null;
+        Form about = null;
+        EventHandler onIdle = null;
+        onIdle = (sender, e) =>
+        {
+            about = Application.OpenForms.OfType<AboutForm>().FirstOrDefault();
+            if (about == null || !about.Visible)
+                return;
+            Application.Idle -= onIdle;
+            shown = new[] { "branding", "companyNameLabel", "textBoxDescription" }
+                .Select(name => about.Controls.Find(name, true).Single().Text).ToArray();
+            ((Button)about.AcceptButton).PerformClick();
+        };
+        Application.Idle += onIdle;
+
+        using (MainForm window = new MainForm())
+        {
+            window.Show();
+            ((ToolStripMenuItem)window.MenuBar.Items["helpMenuItem"]).DropDownItems["aboutMenuItem"].PerformClick();
+        }
+
+        Assert.Equal(new[]
+        {
+            assembly.GetCustomAttribute<AssemblyProductAttribute>().Product,
+            assembly.GetCustomAttribute<AssemblyCompanyAttribute>().Company,
+            assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description,
+        }, shown);
+        Assert.Equal(DialogResult.OK, about.DialogResult);
+        Assert.True(about.IsDisposed);
+    }
 }
