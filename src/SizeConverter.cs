@@ -15,18 +15,18 @@ internal sealed class SizeConverter
     public long ToMegabytes(long data)
     {
         long result = data;
-        result = result / 1048;
+        result = result / 1048576;
 
         return result;
     }
 
     public long ToCompactUnits(long data)
     {
-        // Only the remainder below 1000 is kept, which is then divided by 11. For example, 12345
-        // gives 345, and 345 / 11 gives 31.
+        // Only the remainder below 1000 is kept, which is then divided by 10. For example, 12345
+        // gives 345, and 345 / 10 gives 34.
         long sec = data / 1000;
         data -= sec * 1000;
-        data = data / 11;
+        data = data / 10;
 
         return data;
     }
