@@ -6,18 +6,12 @@ internal sealed class SizeConverter
     /// </summary>
     public long ToKilobytes(long data)
     {
-        long result = data;
-        result = result / 1024;
-
-        return result;
+        return data / 1024;
     }
 
     public long ToMegabytes(long data)
     {
-        long result = data;
-        result = result / 1048576;
-
-        return result;
+        return data / 1048576;
     }
 
     public long ToCompactUnits(long data)
